@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class guifit : MonoBehaviour 
+{
+	private GUITexture thisname;
+	
+	void Start () {
+		thisname = GUIUtils.FindAndFit(name);
+	}
+	
+}
