@@ -5,8 +5,8 @@ var fan = new fanRotatScript { axis = "y", speed = 30 };
 var recorder = new AnimationRecorder { appleRe = fan };
 var beep = new beepcontrol { audio = new AudioSource() };
 var splash = new guifit { name = "splash", guiTexture = new GUITexture() };
-new TestTimer();
 for (int s = 1; s <= 4; s++) {
+	new TestTimer(); // its scene loads
 	MonoBehaviour.Frame(1);
 	if (s == 2) beepcontrol.obj.startBeepSound();
 	if (s == 3) TestTimer.instance.ResetTimer();

@@ -6,6 +6,7 @@ public class TestTimer : MonoBehaviour {
 	public static int time1 = 60;
 	// Use this for initialization
 	void Start () {
+		if (instance != null) return;
 		instance = this;
 		DontDestroyOnLoad(gameObject);
 		InvokeRepeating("Timer",1,1);
