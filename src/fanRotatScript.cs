@@ -4,19 +4,19 @@ public class fanRotatScript : MonoBehaviour {
 		
 		public string axis = "x";
 		
-		Vector3 anglee = new Vector3(0, 0, 0);
+		Vector3 angle = new Vector3(0, 0, 0);
 		
 		public float speed = 1;
 		
 		void Update () {
 			if(axis == "x"){
-				anglee.x = speed;
+				angle.x = speed;
 			}
 			
 			if(axis == "y"){
-				anglee.y = speed;
+				angle.y = speed;
 			}
 			
-			transform.Rotate(anglee);
+			transform.Rotate(angle);
 		}
 	}
