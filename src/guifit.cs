@@ -2,10 +2,10 @@ using UnityEngine;
 
 public class guifit : MonoBehaviour 
 {
-	private GUITexture thisname;
+	private GUITexture texture;
 	
 	void Start () {
-		thisname = GUIUtils.FindAndFit(name);
+		texture = GUIUtils.FindAndFit(name);
 	}
 	
 }
